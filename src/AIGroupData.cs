@@ -40,4 +40,16 @@ namespace ProtoBuf
         }
     }
 
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AIStatusData")]
+    public class AIStatusData : global::ProtoBuf.IExtensible
+    {
+        public AIStatusData() {}
+        
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
 }

@@ -544,6 +544,17 @@ namespace ProtoBuf
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    [global::ProtoBuf.ProtoContract(Name = @"AttackDefData")]
+    [global::System.Serializable]
+    public class AttackDefData : global::ProtoBuf.IExtensible
+    {
+        public AttackDefData () {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
 
 
 }

@@ -86,4 +86,12 @@ public class CameraSetupInfo : IExtensible
   IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
+
+[Serializable, ProtoContract(Name=@"CameraGroup")]
+public class CameraGroup : IExtensible
+{
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
 }

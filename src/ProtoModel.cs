@@ -535,6 +535,46 @@ namespace ProtoBuf
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ItemProto")]
+    public class ItemProto : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"EquipProto")]
+    public class EquipProto : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SceneUnlockData")]
+    public class SceneUnlockData : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChallengeData")]
+    public class ChallengeData : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"StrengthProto")]
+    public class StrengthProto : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
         /// <summary>
         /// The numeric values, not the names, are what the serializer writes. Renumbering a member
         /// changes how every existing save is read.

@@ -107,4 +107,16 @@ namespace ProtoBuf
     }
 
 		#endregion
+
+	#region CurEquipProto
+
+	[Serializable, ProtoContract(Name = @"CurEquipProto")]
+	public class CurEquipProto : IExtensible
+	{
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+		#endregion
 }
