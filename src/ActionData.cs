@@ -58,7 +58,7 @@ namespace ProtoBuf
         /// the same value. A value equal to DefaultValue is not written, and on read the
         /// initializer fills it in. If the two differ, a round trip silently changes the value.
         /// </summary>
-        private int _MoveSpeed = (int)0;
+        private int _MoveSpeed = 0;
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"MoveSpeed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -67,7 +67,7 @@ namespace ProtoBuf
             get { return _MoveSpeed; }
             set { _MoveSpeed = value; }
         }
-        private int _PoseTime = (int)0;
+        private int _PoseTime = 0;
 
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"PoseTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -76,7 +76,7 @@ namespace ProtoBuf
             get { return _PoseTime; }
             set { _PoseTime = value; }
         }
-        private int _BlendTime = (int)0;
+        private int _BlendTime = 0;
 
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"BlendTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -214,28 +214,28 @@ namespace ProtoBuf
         /// The three bounding sizes default to 100, and a value of exactly 100 is never written.
         /// Changing this default would reinterpret every stored action that relied on it.
         /// </summary>
-        private int _BoundingLengthRadio = (int)100;
+        private int _BoundingLengthRadio = 100;
 
         [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name = @"BoundingLengthRadio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)100)]
+        [global::System.ComponentModel.DefaultValue(100)]
         public int BoundingLengthRadio
         {
             get { return _BoundingLengthRadio; }
             set { _BoundingLengthRadio = value; }
         }
-        private int _BoundingWidthRadio = (int)100;
+        private int _BoundingWidthRadio = 100;
 
         [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name = @"BoundingWidthRadio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)100)]
+        [global::System.ComponentModel.DefaultValue(100)]
         public int BoundingWidthRadio
         {
             get { return _BoundingWidthRadio; }
             set { _BoundingWidthRadio = value; }
         }
-        private int _BoundingHeightRadio = (int)100;
+        private int _BoundingHeightRadio = 100;
 
         [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name = @"BoundingHeightRadio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)100)]
+        [global::System.ComponentModel.DefaultValue(100)]
         public int BoundingHeightRadio
         {
             get { return _BoundingHeightRadio; }
@@ -244,7 +244,7 @@ namespace ProtoBuf
         /// <summary>
         /// The offsets default to 0. Unlike the sizes, a missing offset means no shift.
         /// </summary>
-        private int _BoundingOffsetX = (int)0;
+        private int _BoundingOffsetX = 0;
 
         [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name = @"BoundingOffsetX", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -253,7 +253,7 @@ namespace ProtoBuf
             get { return _BoundingOffsetX; }
             set { _BoundingOffsetX = value; }
         }
-        private int _BoundingOffsetY = (int)0;
+        private int _BoundingOffsetY = 0;
 
         [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name = @"BoundingOffsetY", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -262,7 +262,7 @@ namespace ProtoBuf
             get { return _BoundingOffsetY; }
             set { _BoundingOffsetY = value; }
         }
-        private int _BoundingOffsetZ = (int)0;
+        private int _BoundingOffsetZ = 0;
 
         [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name = @"BoundingOffsetZ", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -276,34 +276,34 @@ namespace ProtoBuf
         /// Field numbers 28 to 31 are skipped. The collision block starts at 32 and mirrors the
         /// bounding block, with sizes defaulting to 100 and offsets to 0.
         /// </summary>
-        private int _CollisionLengthRadio = (int)100;
+        private int _CollisionLengthRadio = 100;
 
         [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name = @"CollisionLengthRadio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)100)]
+        [global::System.ComponentModel.DefaultValue(100)]
         public int CollisionLengthRadio
         {
             get { return _CollisionLengthRadio; }
             set { _CollisionLengthRadio = value; }
         }
-        private int _CollisionWidthRadio = (int)100;
+        private int _CollisionWidthRadio = 100;
 
         [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name = @"CollisionWidthRadio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)100)]
+        [global::System.ComponentModel.DefaultValue(100)]
         public int CollisionWidthRadio
         {
             get { return _CollisionWidthRadio; }
             set { _CollisionWidthRadio = value; }
         }
-        private int _CollisionHeightRadio = (int)100;
+        private int _CollisionHeightRadio = 100;
 
         [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name = @"CollisionHeightRadio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)100)]
+        [global::System.ComponentModel.DefaultValue(100)]
         public int CollisionHeightRadio
         {
             get { return _CollisionHeightRadio; }
             set { _CollisionHeightRadio = value; }
         }
-        private int _CollisionOffsetX = (int)0;
+        private int _CollisionOffsetX = 0;
 
         [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name = @"CollisionOffsetX", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -312,7 +312,7 @@ namespace ProtoBuf
             get { return _CollisionOffsetX; }
             set { _CollisionOffsetX = value; }
         }
-        private int _CollisionOffsetY = (int)0;
+        private int _CollisionOffsetY = 0;
 
         [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name = @"CollisionOffsetY", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -321,7 +321,7 @@ namespace ProtoBuf
             get { return _CollisionOffsetY; }
             set { _CollisionOffsetY = value; }
         }
-        private int _CollisionOffsetZ = (int)0;
+        private int _CollisionOffsetZ = 0;
 
         [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name = @"CollisionOffsetZ", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -334,7 +334,7 @@ namespace ProtoBuf
         /// <summary>
         /// Field numbers 38 to 40 are skipped before the status group.
         /// </summary>
-        private int _ActionStatus = (int)0;
+        private int _ActionStatus = 0;
 
         [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name = @"ActionStatus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -343,7 +343,7 @@ namespace ProtoBuf
             get { return _ActionStatus; }
             set { _ActionStatus = value; }
         }
-        private int _HeightStatus = (int)0;
+        private int _HeightStatus = 0;
 
         [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name = @"HeightStatus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -352,7 +352,7 @@ namespace ProtoBuf
             get { return _HeightStatus; }
             set { _HeightStatus = value; }
         }
-        private int _FragmentStatus = (int)0;
+        private int _FragmentStatus = 0;
 
         [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name = @"FragmentStatus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -361,7 +361,7 @@ namespace ProtoBuf
             get { return _FragmentStatus; }
             set { _FragmentStatus = value; }
         }
-        private int _ActionLevel = (int)0;
+        private int _ActionLevel = 0;
 
         [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name = @"ActionLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -370,7 +370,7 @@ namespace ProtoBuf
             get { return _ActionLevel; }
             set { _ActionLevel = value; }
         }
-        private int _RotateOnHit = (int)0;
+        private int _RotateOnHit = 0;
 
         [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name = @"RotateOnHit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
@@ -441,7 +441,7 @@ namespace ProtoBuf
         /// The float members use FixedSize, so each value always takes four bytes regardless of
         /// magnitude.
         /// </summary>
-        private float _RotateSpeed = (float)0;
+        private float _RotateSpeed = 0F;
 
         [global::ProtoBuf.ProtoMember(56, IsRequired = false, Name = @"RotateSpeed", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValue(default(float))]
@@ -463,7 +463,7 @@ namespace ProtoBuf
             get { return _HeatInEngle; }
             set { _HeatInEngle = value; }
         }
-        private float _MinHitEngle = (float)0;
+        private float _MinHitEngle = 0F;
 
         [global::ProtoBuf.ProtoMember(58, IsRequired = false, Name = @"MinHitEngle", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValue(default(float))]
@@ -472,7 +472,7 @@ namespace ProtoBuf
             get { return _MinHitEngle; }
             set { _MinHitEngle = value; }
         }
-        private float _MaxHitEngle = (float)0;
+        private float _MaxHitEngle = 0F;
 
         [global::ProtoBuf.ProtoMember(59, IsRequired = false, Name = @"MaxHitEngle", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValue(default(float))]
@@ -512,7 +512,7 @@ namespace ProtoBuf
             get { return _CameraAnimAssetName; }
             set { _CameraAnimAssetName = value; }
         }
-        private int _BounceLevel = (int)0;
+        private int _BounceLevel = 0;
 
         [global::ProtoBuf.ProtoMember(64, IsRequired = false, Name = @"BounceLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]

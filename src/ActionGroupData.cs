@@ -422,9 +422,9 @@ namespace ProtoBuf
     /// round-trips without being stored, while 0 is written and read back as 0. If only the
     /// initializer became 2000, every saved 3000 would read back as 2000.
     /// </summary>
-    private int _XZAttenuation = (int)3000;
+    private int _XZAttenuation = 3000;
 
-    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"XZAttenuation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((int)3000)]
+    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"XZAttenuation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(3000)]
     public int XZAttenuation
     {
       get { return _XZAttenuation; }
@@ -467,9 +467,9 @@ namespace ProtoBuf
     /// A Scale of 100 is not stored, and an absent Scale reads as 100. 0 is a real value and is
     /// written. The initializer and DefaultValue must change together, as with XZAttenuation.
     /// </summary>
-    private int _Scale = (int)100;
+    private int _Scale = 100;
 
-    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"Scale", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((int)100)]
+    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"Scale", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(100)]
     public int Scale
     {
       get { return _Scale; }
@@ -516,9 +516,9 @@ namespace ProtoBuf
     /// exactly 1 is left off the wire. The initializer and DefaultValue must both stay 1, or every
     /// 1 saved earlier would read back as the new value.
     /// </summary>
-    private float _EngleHurtRate = (float)1;
+    private float _EngleHurtRate = 1F;
 
-    [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"EngleHurtRate", DataFormat = global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue((float)1)]
+    [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"EngleHurtRate", DataFormat = global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue(1F)]
     public float EngleHurtRate
     {
       get { return _EngleHurtRate; }
@@ -547,9 +547,9 @@ namespace ProtoBuf
     /// A value of 1 is not written and an absent field reads as 1. Keep the initializer and
     /// DefaultValue identical.
     /// </summary>
-    private float _ColliderRadio = (float)1;
+    private float _ColliderRadio = 1F;
 
-    [global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"ColliderRadio", DataFormat = global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue((float)1)]
+    [global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"ColliderRadio", DataFormat = global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue(1F)]
     public float ColliderRadio
     {
       get { return _ColliderRadio; }
@@ -559,9 +559,9 @@ namespace ProtoBuf
     /// <summary>
     /// This follows the same default-of-1 rule as EngleHurtRate.
     /// </summary>
-    private float _LongRangeHurtRate = (float)1;
+    private float _LongRangeHurtRate = 1F;
 
-    [global::ProtoBuf.ProtoMember(56, IsRequired = false, Name=@"LongRangeHurtRate", DataFormat = global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue((float)1)]
+    [global::ProtoBuf.ProtoMember(56, IsRequired = false, Name=@"LongRangeHurtRate", DataFormat = global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue(1F)]
     public float LongRangeHurtRate
     {
       get { return _LongRangeHurtRate; }
@@ -571,9 +571,9 @@ namespace ProtoBuf
     /// <summary>
     /// This follows the same default-of-1 rule as EngleHurtRate.
     /// </summary>
-    private float _ShortRangeHurtRate = (float)1;
+    private float _ShortRangeHurtRate = 1F;
 
-    [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"ShortRangeHurtRate", DataFormat = global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue((float)1)]
+    [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"ShortRangeHurtRate", DataFormat = global::ProtoBuf.DataFormat.FixedSize), global::System.ComponentModel.DefaultValue(1F)]
     public float ShortRangeHurtRate
     {
       get { return _ShortRangeHurtRate; }

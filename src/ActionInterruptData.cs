@@ -330,7 +330,7 @@ public partial class ActionInterruptData : global::ProtoBuf.IExtensible
     /// </summary>
     private int _InterruptType = -1;
     [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"InterruptType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)-1)]
+    [global::System.ComponentModel.DefaultValue(-1)]
     public int InterruptType
     {
         get { return _InterruptType; }
