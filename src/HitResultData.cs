@@ -1,6 +1,5 @@
 namespace ProtoBuf
 {
-    using scg = global::System.Collections.Generic;
     /// <summary>
     /// Field numbers, not property names, identify values on the wire, so renumbering breaks stored
     /// or already-sent data.
